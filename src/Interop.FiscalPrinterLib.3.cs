@@ -163,4 +163,26 @@ namespace FiscalPrinterLib
 	public delegate void _FiscalEvents_ImpresoraOcupadaEventHandler();
 	[ComVisible(false)]
 	public delegate void _FiscalEvents_ProgresoDeteccionEventHandler(int Puerto, int Velocidad);
+
+	/// <summary>
+	/// Interface _FiscalEvents_Event
+	/// The ten events of _FiscalEvents, as .NET events. The runtime hands their adds and removes
+	/// to _FiscalEvents_EventProvider over the component's connection point container.
+	/// </summary>
+	[ComEventInterface(typeof(_FiscalEvents), typeof(_FiscalEvents_EventProvider))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
+	public interface _FiscalEvents_Event
+	{
+		event _FiscalEvents_ImpresoraNoRespondeEventHandler ImpresoraNoResponde;
+		event _FiscalEvents_EventoImpresoraEventHandler EventoImpresora;
+		event _FiscalEvents_EventoFiscalEventHandler EventoFiscal;
+		event _FiscalEvents_ErrorImpresoraEventHandler ErrorImpresora;
+		event _FiscalEvents_EventoCajonEventHandler EventoCajon;
+		event _FiscalEvents_ErrorFiscalEventHandler ErrorFiscal;
+		event _FiscalEvents_ImpresoraOcupadaEventHandler ImpresoraOcupada;
+		event _FiscalEvents_FaltaPapelEventHandler FaltaPapel;
+		event _FiscalEvents_ProgresoDeteccionEventHandler ProgresoDeteccion;
+		event _FiscalEvents_ImpresoraOKEventHandler ImpresoraOK;
+	}
 }

@@ -896,6 +896,100 @@ namespace FiscalPrinterLib
     }
 
     /// <summary>
+    /// The events of _FiscalEvents_Event. Each add and remove goes to the add_ or remove_ method of
+    /// the same name above, so every rule of those methods applies here unchanged.
+    /// </summary>
+    internal sealed partial class _FiscalEvents_EventProvider
+    {
+        event FiscalPrinterLib._FiscalEvents_ImpresoraNoRespondeEventHandler FiscalPrinterLib._FiscalEvents_Event.ImpresoraNoResponde
+        {
+            add { this.add_ImpresoraNoResponde(value); }
+            remove { this.remove_ImpresoraNoResponde(value); }
+        }
+
+        event FiscalPrinterLib._FiscalEvents_EventoImpresoraEventHandler FiscalPrinterLib._FiscalEvents_Event.EventoImpresora
+        {
+            add { this.add_EventoImpresora(value); }
+            remove { this.remove_EventoImpresora(value); }
+        }
+
+        event FiscalPrinterLib._FiscalEvents_EventoFiscalEventHandler FiscalPrinterLib._FiscalEvents_Event.EventoFiscal
+        {
+            add { this.add_EventoFiscal(value); }
+            remove { this.remove_EventoFiscal(value); }
+        }
+
+        event FiscalPrinterLib._FiscalEvents_ErrorImpresoraEventHandler FiscalPrinterLib._FiscalEvents_Event.ErrorImpresora
+        {
+            add { this.add_ErrorImpresora(value); }
+            remove { this.remove_ErrorImpresora(value); }
+        }
+
+        event FiscalPrinterLib._FiscalEvents_EventoCajonEventHandler FiscalPrinterLib._FiscalEvents_Event.EventoCajon
+        {
+            add { this.add_EventoCajon(value); }
+            remove { this.remove_EventoCajon(value); }
+        }
+
+        event FiscalPrinterLib._FiscalEvents_ErrorFiscalEventHandler FiscalPrinterLib._FiscalEvents_Event.ErrorFiscal
+        {
+            add { this.add_ErrorFiscal(value); }
+            remove { this.remove_ErrorFiscal(value); }
+        }
+
+        event FiscalPrinterLib._FiscalEvents_ImpresoraOcupadaEventHandler FiscalPrinterLib._FiscalEvents_Event.ImpresoraOcupada
+        {
+            add { this.add_ImpresoraOcupada(value); }
+            remove { this.remove_ImpresoraOcupada(value); }
+        }
+
+        event FiscalPrinterLib._FiscalEvents_FaltaPapelEventHandler FiscalPrinterLib._FiscalEvents_Event.FaltaPapel
+        {
+            add { this.add_FaltaPapel(value); }
+            remove { this.remove_FaltaPapel(value); }
+        }
+
+        event FiscalPrinterLib._FiscalEvents_ProgresoDeteccionEventHandler FiscalPrinterLib._FiscalEvents_Event.ProgresoDeteccion
+        {
+            add { this.add_ProgresoDeteccion(value); }
+            remove { this.remove_ProgresoDeteccion(value); }
+        }
+
+        event FiscalPrinterLib._FiscalEvents_ImpresoraOKEventHandler FiscalPrinterLib._FiscalEvents_Event.ImpresoraOK
+        {
+            add { this.add_ImpresoraOK(value); }
+            remove { this.remove_ImpresoraOK(value); }
+        }
+
+        /// <summary>
+        /// Called by Dispose. Under the provider lock it unadvises every helper still in the list
+        /// and releases the connection point, as the last remove does, so the next add calls Init
+        /// again. With no handler left there is nothing to release.
+        /// </summary>
+        public void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (FiscalPrinterLib._FiscalEvents_SinkHelper Helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(Helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+    }
+
+    /// <summary>
     /// The members are exchanged with the component as plain ints, so each number is fixed by the
     /// component and must not be renumbered.
     /// </summary>

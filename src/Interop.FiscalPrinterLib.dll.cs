@@ -691,5 +691,65 @@ namespace FiscalPrinterLib
         [DispIdAttribute(66)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void BajaFiscal() ;
+        
+        /// <summary>
+        /// Represents the event &apos;FiscalPrinterLib._FiscalEvents_Event.ImpresoraNoResponde&apos;.
+        /// </summary>
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _FiscalEvents_ImpresoraNoRespondeEventHandler ImpresoraNoResponde ;
+        
+        /// <summary>
+        /// Represents the event &apos;FiscalPrinterLib._FiscalEvents_Event.EventoImpresora&apos;.
+        /// </summary>
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _FiscalEvents_EventoImpresoraEventHandler EventoImpresora ;
+        
+        /// <summary>
+        /// Represents the event &apos;FiscalPrinterLib._FiscalEvents_Event.EventoFiscal&apos;.
+        /// </summary>
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _FiscalEvents_EventoFiscalEventHandler EventoFiscal ;
+        
+        /// <summary>
+        /// Represents the event &apos;FiscalPrinterLib._FiscalEvents_Event.ErrorImpresora&apos;.
+        /// </summary>
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _FiscalEvents_ErrorImpresoraEventHandler ErrorImpresora ;
+        
+        /// <summary>
+        /// Represents the event &apos;FiscalPrinterLib._FiscalEvents_Event.EventoCajon&apos;.
+        /// </summary>
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _FiscalEvents_EventoCajonEventHandler EventoCajon ;
+        
+        /// <summary>
+        /// Represents the event &apos;FiscalPrinterLib._FiscalEvents_Event.ErrorFiscal&apos;.
+        /// </summary>
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _FiscalEvents_ErrorFiscalEventHandler ErrorFiscal ;
+        
+        /// <summary>
+        /// Represents the event &apos;FiscalPrinterLib._FiscalEvents_Event.ImpresoraOcupada&apos;.
+        /// </summary>
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _FiscalEvents_ImpresoraOcupadaEventHandler ImpresoraOcupada ;
+        
+        /// <summary>
+        /// Represents the event &apos;FiscalPrinterLib._FiscalEvents_Event.FaltaPapel&apos;.
+        /// </summary>
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _FiscalEvents_FaltaPapelEventHandler FaltaPapel ;
+        
+        /// <summary>
+        /// Represents the event &apos;FiscalPrinterLib._FiscalEvents_Event.ProgresoDeteccion&apos;.
+        /// </summary>
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _FiscalEvents_ProgresoDeteccionEventHandler ProgresoDeteccion ;
+        
+        /// <summary>
+        /// Represents the event &apos;FiscalPrinterLib._FiscalEvents_Event.ImpresoraOK&apos;.
+        /// </summary>
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _FiscalEvents_ImpresoraOKEventHandler ImpresoraOK ;
     }
 }

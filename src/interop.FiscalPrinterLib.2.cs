@@ -318,6 +318,12 @@ namespace FiscalPrinterLib {
         void BajaFiscal();
     }
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("D9AF33E1-7C55-11D5-9151-0000E856BC17")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(HASARClass))]
+    public interface HASAR : IFiscal, _FiscalEvents_Event {
+    }
+    
     [System.Runtime.InteropServices.GuidAttribute("DCC211A0-BD13-11D2-A09B-008048B150BC")]
     public enum ModelosDeImpresoras {
         MODELO_614 = 1,
