@@ -12,6 +12,7 @@ namespace FiscalPrinterLib.Example
         {
             FiscalPrinterStandIn.Install();
             HASAR impresora = new HASAR();
+            FiscalPrinterStandIn printer = FiscalPrinterStandIn.Behind(impresora);
             _FiscalEvents_Event eventos = FiscalPrinterStandIn.Events(impresora);
             _FiscalEvents_EventoCajonEventHandler cajon = abierto => System.Console.WriteLine("EventoCajon: " + abierto);
             _FiscalEvents_FaltaPapelEventHandler papel = () => System.Console.WriteLine("FaltaPapel");
@@ -25,7 +26,7 @@ namespace FiscalPrinterLib.Example
             impresora.ImprimirPago("Efectivo", 5.4);
             impresora.CerrarComprobanteFiscal();
             impresora.AbrirCajonDeDinero();
-            FiscalPrinterStandIn.Behind(impresora).Fire(printer => printer.FaltaPapel());
+            printer.Fire(sink => sink.FaltaPapel());
             impresora.Finalizar();
             try
             {
@@ -39,7 +40,7 @@ namespace FiscalPrinterLib.Example
             eventos.EventoCajon -= cajon;
             eventos.FaltaPapel -= papel;
             System.Console.WriteLine("Journal:");
-            foreach (string line in FiscalPrinterStandIn.Behind(impresora).Journal)
+            foreach (string line in printer.Journal)
             {
                 System.Console.WriteLine("  " + line);
             }

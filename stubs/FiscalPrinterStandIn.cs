@@ -56,7 +56,10 @@ namespace FiscalPrinterLib.Stubs
         /// </summary>
         public static FiscalPrinterStandIn Behind(object impresora)
         {
-            return (FiscalPrinterStandIn)Marshal.GetObjectForIUnknown(Marshal.GetIUnknownForObject(impresora));
+            System.IntPtr unknown = Marshal.GetIUnknownForObject(impresora);
+            FiscalPrinterStandIn standIn = (FiscalPrinterStandIn)Marshal.GetObjectForIUnknown(unknown);
+            Marshal.Release(unknown);
+            return standIn;
         }
 
         /// <summary>
