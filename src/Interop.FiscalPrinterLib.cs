@@ -851,8 +851,8 @@ namespace FiscalPrinterLib
         }
 
         /// <summary>
-        /// Calls Finalize directly and then tells the garbage collector not to call it again, so an
-        /// explicitly disposed provider is not finalized a second time later.
+        /// Calls the provider's own Finalize method, which releases the connection point, and then
+        /// tells the garbage collector that the disposed provider needs no finalization.
         /// </summary>
         public void Dispose()
         {
