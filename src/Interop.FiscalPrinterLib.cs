@@ -46,66 +46,66 @@ namespace FiscalPrinterLib
         /// m_ImpresoraNoRespondeDelegate is set forwards the value. With three subscribers of which
         /// one listens to this event, the handler runs once.
         /// </summary>
-        public void ImpresoraNoResponde(int value)
+        public void ImpresoraNoResponde(int CantidadReintentos)
         {
             // This null check is what lets helpers created for other events receive this call and
             // ignore it without error.
             if (this.m_ImpresoraNoRespondeDelegate != null)
             {
-                this.m_ImpresoraNoRespondeDelegate(value);
+                this.m_ImpresoraNoRespondeDelegate(CantidadReintentos);
             }
         }
         /// <summary>
         /// The int is passed through unchanged; its meaning comes from the component, and nothing
         /// here checks its range.
         /// </summary>
-        public void EventoImpresora(int value)
+        public void EventoImpresora(int Flags)
         {
             if (this.m_EventoImpresoraDelegate != null)
             {
-                this.m_EventoImpresoraDelegate(value);
+                this.m_EventoImpresoraDelegate(Flags);
             }
         }
         /// <summary>
         /// Same forwarding rule: with no delegate for this event the call returns without doing
         /// anything.
         /// </summary>
-        public void EventoFiscal(int value)
+        public void EventoFiscal(int Flags)
         {
             if (this.m_EventoFiscalDelegate != null)
             {
-                this.m_EventoFiscalDelegate(value);
+                this.m_EventoFiscalDelegate(Flags);
             }
         }
         /// <summary>
         /// Forwards the component's int to the handler stored for this event, if any.
         /// </summary>
-        public void ErrorImpresora(int value)
+        public void ErrorImpresora(int Flags)
         {
             if (this.m_ErrorImpresoraDelegate != null)
             {
-                this.m_ErrorImpresoraDelegate(value);
+                this.m_ErrorImpresoraDelegate(Flags);
             }
         }
         /// <summary>
         /// Forwards the int unchanged, and only from the helper that was created for this event.
         /// </summary>
-        public void EventoCajon(int value)
+        public void EventoCajon(int Opened)
         {
             if (this.m_EventoCajonDelegate != null)
             {
-                this.m_EventoCajonDelegate(value);
+                this.m_EventoCajonDelegate(Opened);
             }
         }
         /// <summary>
         /// An exception thrown by the handler is not caught here, so it propagates back into the
         /// call that the component made on this sink.
         /// </summary>
-        public void ErrorFiscal(int value)
+        public void ErrorFiscal(int Flags)
         {
             if (this.m_ErrorFiscalDelegate != null)
             {
-                this.m_ErrorFiscalDelegate(value);
+                this.m_ErrorFiscalDelegate(Flags);
             }
         }
         /// <summary>
@@ -130,13 +130,13 @@ namespace FiscalPrinterLib
             }
         }
         /// <summary>
-        /// Both ints reach the handler in the order they arrive, first then second.
+        /// Puerto and Velocidad reach the handler in the order they arrive.
         /// </summary>
-        public void ProgresoDeteccion(int first, int second)
+        public void ProgresoDeteccion(int Puerto, int Velocidad)
         {
             if (this.m_ProgresoDeteccionDelegate != null)
             {
-                this.m_ProgresoDeteccionDelegate(first, second);
+                this.m_ProgresoDeteccionDelegate(Puerto, Velocidad);
             }
         }
         /// <summary>
@@ -888,7 +888,7 @@ namespace FiscalPrinterLib
             // A failing HRESULT surfaces as an exception, which leaves m_ConnectionPoint null, so
             // a later add simply tries again.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out aPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)aPoint;
+            m_ConnectionPoint = aPoint;
             // The list is created only after the lookup succeeds, so it and the connection point
             // are null together or set together.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
