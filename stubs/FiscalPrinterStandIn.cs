@@ -1,6 +1,6 @@
 /*
  * STAND-IN, not the real thing: a plain replacement for the printer's COM component (ProgId
- * FiscalPrinterLib.HASAR) and the fiscal printer behind it, so that the library's jobs run under
+ * FiscalPrinterLib.HASAR) and the fiscal printer behind it, so that the library's calls run under
  * Mono, which has no COM registration and no printer here. It speaks no printer protocol and opens
  * no port or file. It journals each IFiscal call it receives, refuses calls outside
  * Comenzar..Finalizar, keeps a fiscal and a printer status word, gives back what was set, and

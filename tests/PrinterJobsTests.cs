@@ -5,8 +5,9 @@ namespace FiscalPrinterLib.Tests
     using Xunit;
 
     /// <summary>
-    /// One test a job, each through an object made with `new HASAR()`; the four methods with
-    /// DateTime arguments, which Mono's COM interop can't marshal, go to the stand-in as IFiscal.
+    /// One test for each part of the printer's interface, each through an object made with
+    /// `new HASAR()`; the four methods with DateTime arguments, which Mono's COM interop can't
+    /// marshal, go to the stand-in as IFiscal.
     /// </summary>
     public class PrinterJobsTests
     {
